@@ -1,0 +1,23 @@
+using System.Runtime.InteropServices;
+
+namespace PeCe
+{
+	/// <summary>
+	/// PlatformInvokeKernel32 の概要の説明です。
+	/// </summary>
+	public class PlatformInvokeKernel32
+	{	
+		/// <summary>
+		/// 駆動器タイプ。
+		/// </summary>
+		public const int DRIVE_FIXED = 3;
+
+		/// <summary>
+		/// 駆動器のタイプを取得する。
+		/// </summary>
+		[DllImport ("KERNEL32", CharSet = CharSet.Auto)]
+		public static extern int GetDriveType (
+			string lpRootPathName);	// ディレクトリ名。
+
+	}
+}
