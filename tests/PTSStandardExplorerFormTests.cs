@@ -49,7 +49,8 @@ namespace PeCe.Tests
 
 			TreeNode made = ExpandTo(folder);
 			Assert.Equal(new[] { "a", "b" }, Names(made));
-			Assert.Empty(made.Nodes[0].Nodes.Cast<TreeNode>().Concat(made.Nodes[1].Nodes.Cast<TreeNode>()));
+			Assert.Empty(made.Nodes[0].Nodes);
+			Assert.Empty(made.Nodes[1].Nodes);
 
 			made.Expand();
 			TreeNode a = made.Nodes.Cast<TreeNode>().Single(n => n.Text == "a");
