@@ -8,12 +8,12 @@ namespace PeCe
 	public class PlatformInvokeKernel32
 	{	
 		/// <summary>
-		/// 駆動器タイプ。
+		/// ドライブのタイプ。
 		/// </summary>
 		public const int DRIVE_FIXED = 3;
 
 		/// <summary>
-		/// 駆動器のタイプを取得する。
+		/// ドライブのタイプを取得する。
 		/// </summary>
 		[DllImport ("KERNEL32", CharSet = CharSet.Auto)]
 		public static extern int GetDriveType (
