@@ -5,7 +5,7 @@ namespace PeCe
     public class DirectoryNode : TreeNode
     {
         /// <summary>
-        /// Starts false, since C# bool fields default to false.
+        /// 子ノードのサブフォルダーを加え終えたかどうか。
         /// </summary>
         public bool SubDirectoriesAdded;
 
